@@ -1,0 +1,36 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Drawing.Text;
+
+public class PFC
+{
+    /// <summary>
+    /// GetForm creates this on first use and then keeps returning the same instance.
+    /// </summary>
+    private static PFC inst;
+    public static PFC GetForm
+    {
+        get
+        {
+            if (inst == null)
+            {
+                inst = new PFC();
+            }
+            return inst;
+        }
+    }
+
+    private static string assmblypath = Assembly.GetEntryAssembly().Location;
+    private string appPath = Path.GetDirectoryName(assmblypath);
+    public PrivateFontCollection pfc = new PrivateFontCollection();
+    public PFC()
+    {
+        // For example, ...\bin\Release becomes ...\Assets\Babels-Regular.ttf.
+        appPath = appPath.Replace("bin\\Release", "Assets\\Babels-Regular.ttf");
+        string parameter1 = appPath;
+        // AddFontFile loads from disk, so the embedded font bytes are written out first.
+        File.WriteAllBytes(parameter1, WindowsFormsApp1.Properties.Resources.Babels_Regular);
+        this.pfc.AddFontFile(parameter1);
+    }
+}
