@@ -26,8 +26,8 @@ public class PFC
     public PrivateFontCollection pfc = new PrivateFontCollection();
     public PFC()
     {
-        // For example, ...\bin\Release becomes ...\Assets\Babels-Regular.ttf.
-        appPath = appPath.Replace("bin\\Release", "Assets\\Babels-Regular.ttf");
+        // For example, .../bin/Release becomes .../Assets/Babels-Regular.ttf, with the platform's separator.
+        appPath = appPath.Replace(Path.Combine("bin", "Release"), Path.Combine("Assets", "Babels-Regular.ttf"));
         string parameter1 = appPath;
         // AddFontFile loads from disk, so the embedded font bytes are written out first.
         File.WriteAllBytes(parameter1, WindowsFormsApp1.Properties.Resources.Babels_Regular);
