@@ -187,23 +187,16 @@ namespace WindowsFormsApp1
 
             if (id >= 1)
             {
+                // The shown wave is left first, so Waves_SelectedIndexChanged saves its cards into
+                // it while it still exists and shows the wave before it.
+                if (Waves.SelectedIndex == id)
+                {
+                    Waves.SelectedIndex = id - 1;
+                }
                 WavesList[id].Spawners.Clear();
                 WavesList.RemoveAt(id);
+                TimerList.RemoveAt(id);
                 Waves.Items.RemoveAt(id);
-                if (CurrentWaveID == id)
-                {
-                    CurrentWaveID--;
-                }
-                // Removing the selected item leaves no selection, so the new last wave is selected
-                // instead.
-                if (Waves.SelectedIndex == -1)
-                {
-                    Waves.SelectedIndex = Waves.Items.Count - 1;
-                }
-                else
-                {
-                    Waves.SelectedIndex = Waves.SelectedIndex;
-                }
                 string sub;
                 // The removed wave's number is the new count plus one. For example, 3 waves become
                 // 2, giving "3rd"; numbers of 4 and above get "th".
@@ -667,6 +660,9 @@ namespace WindowsFormsApp1
 
                 // Existing waves are dropped only once a file has been chosen and its header read.
                 ResetTool();
+                // Nothing loaded is shown yet: Save_WaveContainer skips while CurrentWaveID is
+                // negative, until both ids are set to 0 below.
+                CurrentWaveID = -1;
 
                 // int.Parse throws FormatException on a non-numeric count, and the count is
                 // re-parsed on every pass.
@@ -717,8 +713,9 @@ namespace WindowsFormsApp1
 
                 }
                 sr.Close();
-                // temp makes the next Waves_SelectedIndexChanged skip its save and fill once, so
-                // cards shown before the load are not written into the freshly loaded waves.
+                // temp makes the next Waves_SelectedIndexChanged skip its save and fill once; with
+                // the negative CurrentWaveID, cards shown before the load are not written into the
+                // freshly loaded waves.
                 temp = true;
                 Spawns.SelectedIndex = 0;
                 temp = true;
