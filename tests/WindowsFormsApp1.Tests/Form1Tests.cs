@@ -55,7 +55,7 @@ public class Form1Tests : IDisposable
             Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
             if (modal == null) return;
             timer.Stop();
-            text = modal.GetType().GetField("msgbox_text", Members)?.GetValue(modal) as string ?? modal.Text;
+            text = modal.GetType().GetField("msgbox_text", Members)?.GetValue(modal) as string;
             modal.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
         };
         timer.Start();
