@@ -713,6 +713,13 @@ namespace WindowsFormsApp1
 
                 }
                 sr.Close();
+                // Wave 1 lists its own two spawns here, since temp below skips that rebuild in
+                // Waves_SelectedIndexChanged.
+                Spawns.Items.Clear();
+                for (int i = 0; i < 2; i++)
+                {
+                    Spawns.Items.Add("Spawn " + (i + 1));
+                }
                 // temp makes the next Waves_SelectedIndexChanged skip its save and fill once; with
                 // the negative CurrentWaveID, cards shown before the load are not written into the
                 // freshly loaded waves.
@@ -728,11 +735,10 @@ namespace WindowsFormsApp1
 
                 saveToolStripMenuItem.Enabled = true;
 
+                // Rebuilds the cards from the loaded model for wave 1, spawn 1.
+                WaveContainer.Controls.Clear();
+                Fill_WaveContainer();
             }
-
-            // Rebuilds the cards from the model for the current selection.
-            WaveContainer.Controls.Clear();
-            Fill_WaveContainer();
 
         }
 

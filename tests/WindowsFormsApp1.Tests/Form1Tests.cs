@@ -258,17 +258,6 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void SpawnsThreeToFiveAreIgnoredWithFewerThanSixWaves()
-    {
-        AddWaves(5);
-        Open(TwoWaveFile);
-        Get<ComboBox>("Spawns").SelectedIndex = 3;
-
-        Assert.Equal(ColorOf(Resources.Spawn1), ColorOf(Get<PictureBox>("SpawnViewer").BackgroundImage));
-        Assert.Equal("Tank:1.2 Judge:3.4", Shown());
-    }
-
-    [Fact]
     public void WaveTimerIsKeptPerWave()
     {
         NumericUpDown timer = Get<NumericUpDown>("WaveTimer");
@@ -326,14 +315,15 @@ public class Form1Tests : IDisposable
     [Fact]
     public void OpenLoadsTheFileAndShowsWaveOneSpawnOne()
     {
-        AddWaves(4);
-        Get<ComboBox>("Spawns").SelectedIndex = 1;
+        AddWaves(5);
+        Get<ComboBox>("Spawns").SelectedIndex = 3;
         Add("P_Soldier", 3, 40);
         Open(TwoWaveFile);
 
         Assert.Equal("120: Tank:1.2 Judge:3.4 /  | 7:  / Mage:5.6", Model());
         Assert.Equal(new[] { "Wave 1", "Wave 2" }, Get<ComboBox>("Waves").Items.Cast<string>());
         Assert.Equal("Wave 1 Spawn 1", Get<ComboBox>("Waves").Text + " " + Get<ComboBox>("Spawns").Text);
+        Assert.Equal(new[] { "Spawn 1", "Spawn 2" }, Get<ComboBox>("Spawns").Items.Cast<string>());
         Assert.Equal("Tank:1.2 Judge:3.4", Shown());
         Assert.Equal(120, Get<NumericUpDown>("WaveTimer").Value);
         Assert.True(Get<ToolStripMenuItem>("saveToolStripMenuItem").Enabled);
@@ -352,5 +342,9 @@ public class Form1Tests : IDisposable
         Assert.Single(Get<ComboBox>("Waves").Items);
         Assert.False(Get<ToolStripMenuItem>("saveToolStripMenuItem").Enabled);
         Assert.Null(form.fileName);
+
+        Add("P_Soldier", 3, 40).TimerS.Value = 9;
+        Modal(() => Call("openToolStripMenuItem_Click"), "Cancel");
+        Assert.Equal("Soldier:9.40", Shown());
     }
 }
