@@ -76,7 +76,7 @@ namespace WindowsFormsApp1
             TimerMS.Font = new Font(PFC.GetForm.pfc.Families[0], 12f);
             TimerMS.ForeColor = SystemColors.WindowText;
             TimerMS.Location = new Point(73, 115);
-            TimerMS.Maximum = new decimal(new int[] { 120, 0, 0, 0 });
+            TimerMS.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
             TimerMS.Name = "TimerMS";
             TimerMS.Size = new Size(37, 28);
             TimerMS.TabIndex = 4;

@@ -128,7 +128,7 @@ namespace WindowsFormsApp1
             // still true, so it only zeroes the ids.
             Spawns.SelectedIndex = 0;
             Waves.SelectedIndex = 0;
-            // Enabled once a file is opened, since SaveFile needs fileName.
+            // Enabled once a file is opened or saved as, since SaveFile needs fileName.
             saveToolStripMenuItem.Enabled = false;
 
             Judge.EnemyName.Text = "Judge";
@@ -153,7 +153,7 @@ namespace WindowsFormsApp1
 
 
             M_Bomber.EnemyName.Text = "Bomber";
-            Judge.BackgroundImage = Properties.Resources.Card;
+            M_Bomber.BackgroundImage = Properties.Resources.Card;
             M_Bomber.Picture.BackgroundImage = Properties.Resources.Bomber;
             M_Bomber.Picture.Click += M_Bomber.Picture_Click;
 
@@ -650,69 +650,70 @@ namespace WindowsFormsApp1
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 fileName = openFileDialog1.FileName;
-                StreamReader sr = new StreamReader(fileName);
-                // The reader mirrors SaveFile line for line. Each value follows a marker line
-                // (WAVES, TIMER, SPAWNERS, SPAWNID, ENEMIES, NAME, SECONDS, MILLISECONDS) that is
-                // read and discarded, so any change to one layout must be made to both.
-                sr.ReadLine();
-
-                string readWaveCount = sr.ReadLine();
-
-                // Existing waves are dropped only once a file has been chosen and its header read.
-                ResetTool();
-                // Nothing loaded is shown yet: Save_WaveContainer skips while CurrentWaveID is
-                // negative, until both ids are set to 0 below.
-                CurrentWaveID = -1;
-
-                // int.Parse throws FormatException on a non-numeric count, and the count is
-                // re-parsed on every pass.
-                for (int entryWaveCount = 0; entryWaveCount < int.Parse(readWaveCount); entryWaveCount++)
+                using (StreamReader sr = new StreamReader(fileName))
                 {
-                    WavesList.Add(new Wave());
+                    // The reader mirrors SaveFile line for line. Each value follows a marker line
+                    // (WAVES, TIMER, SPAWNERS, SPAWNID, ENEMIES, NAME, SECONDS, MILLISECONDS) that is
+                    // read and discarded, so any change to one layout must be made to both.
+                    sr.ReadLine();
 
-                    string readingWaveIndex = sr.ReadLine();
+                    string readWaveCount = sr.ReadLine();
 
-                    string readingTimerIndex = sr.ReadLine();
-                    TimerList.Add(int.Parse(readingTimerIndex));
+                    // Existing waves are dropped only once a file has been chosen and its header read.
+                    ResetTool();
+                    // Nothing loaded is shown yet: Save_WaveContainer skips while CurrentWaveID is
+                    // negative, until both ids are set to 0 below.
+                    CurrentWaveID = -1;
 
-                    string readingSpawnersBeginning = sr.ReadLine();
-                    string readingSpawnCount = sr.ReadLine();
-
-                    for (int entrySpawnCount = 0; entrySpawnCount < int.Parse(readingSpawnCount); entrySpawnCount++)
+                    // int.Parse throws FormatException on a non-numeric count, and the count is
+                    // re-parsed on every pass.
+                    for (int entryWaveCount = 0; entryWaveCount < int.Parse(readWaveCount); entryWaveCount++)
                     {
-                        WavesList[entryWaveCount].Spawners.Add(new Spawner());
+                        WavesList.Add(new Wave());
 
-                        string readingSpawnBeginning = sr.ReadLine();
-                        // The stored spawn id is not used; spawners are placed by their order in
-                        // the file.
-                        string readingSpawnBeginningSpawnIndex = sr.ReadLine();
+                        string readingWaveIndex = sr.ReadLine();
 
-                        string readingEnemyBeginning = sr.ReadLine();
-                        string readingEnemyCount = sr.ReadLine();
-                        for (int entryEnemyCount = 0; entryEnemyCount < int.Parse(readingEnemyCount); entryEnemyCount++)
+                        string readingTimerIndex = sr.ReadLine();
+                        TimerList.Add(int.Parse(readingTimerIndex));
+
+                        string readingSpawnersBeginning = sr.ReadLine();
+                        string readingSpawnCount = sr.ReadLine();
+
+                        for (int entrySpawnCount = 0; entrySpawnCount < int.Parse(readingSpawnCount); entrySpawnCount++)
                         {
-                            string readingEnemyTypeBeginning = sr.ReadLine();
-                            string readingEnemyType = sr.ReadLine();
-                            string readingEnemyTypeS = sr.ReadLine();
-                            string readingEnemyTimerS = sr.ReadLine();
-                            string readingEnemyTypeMS = sr.ReadLine();
-                            string readingEnemyTimerMS = sr.ReadLine();
+                            WavesList[entryWaveCount].Spawners.Add(new Spawner());
 
-                            Enemy newEnemy = new Enemy();
-                            newEnemy.name = readingEnemyType;
-                            newEnemy.seconds = int.Parse(readingEnemyTimerS);
-                            newEnemy.milliseconds = int.Parse(readingEnemyTimerMS);
-                            WavesList[entryWaveCount].Spawners[entrySpawnCount].Enemies.Add(newEnemy);
+                            string readingSpawnBeginning = sr.ReadLine();
+                            // The stored spawn id is not used; spawners are placed by their order in
+                            // the file.
+                            string readingSpawnBeginningSpawnIndex = sr.ReadLine();
+
+                            string readingEnemyBeginning = sr.ReadLine();
+                            string readingEnemyCount = sr.ReadLine();
+                            for (int entryEnemyCount = 0; entryEnemyCount < int.Parse(readingEnemyCount); entryEnemyCount++)
+                            {
+                                string readingEnemyTypeBeginning = sr.ReadLine();
+                                string readingEnemyType = sr.ReadLine();
+                                string readingEnemyTypeS = sr.ReadLine();
+                                string readingEnemyTimerS = sr.ReadLine();
+                                string readingEnemyTypeMS = sr.ReadLine();
+                                string readingEnemyTimerMS = sr.ReadLine();
+
+                                Enemy newEnemy = new Enemy();
+                                newEnemy.name = readingEnemyType;
+                                newEnemy.seconds = int.Parse(readingEnemyTimerS);
+                                newEnemy.milliseconds = int.Parse(readingEnemyTimerMS);
+                                WavesList[entryWaveCount].Spawners[entrySpawnCount].Enemies.Add(newEnemy);
+
+                            }
+
 
                         }
-
+                        // Wave items are named by position: Wave 1, Wave 2, and so on.
+                        Waves.Items.Add("Wave " + (Waves.Items.Count + 1));
 
                     }
-                    // Wave items are named by position: Wave 1, Wave 2, and so on.
-                    Waves.Items.Add("Wave " + (Waves.Items.Count + 1));
-
                 }
-                sr.Close();
                 // Wave 1 lists its own two spawns here, since temp below skips that rebuild in
                 // Waves_SelectedIndexChanged.
                 Spawns.Items.Clear();
@@ -749,6 +750,9 @@ namespace WindowsFormsApp1
             // Nothing is written until Open or Save As has set fileName.
             if (fileName != null)
             {
+                // Timers edited on the shown cards are written back first, and the cards rebuilt.
+                Save_WaveContainer();
+                Fill_WaveContainer();
                 // StreamWriter overwrites an existing file rather than appending to it.
                 StreamWriter sw = new StreamWriter(fileName);
 
@@ -807,6 +811,7 @@ namespace WindowsFormsApp1
             {
                 fileName = saveFileDialog1.FileName;
                 SaveFile();
+                saveToolStripMenuItem.Enabled = true;
             }
         }
 

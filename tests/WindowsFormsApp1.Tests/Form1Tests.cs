@@ -131,6 +131,22 @@ public class Form1Tests : IDisposable
         Assert.Equal("Wave 1 Wave 1 Spawn 1,Spawn 2 Spawn 1 0 0 False", seen);
     }
 
+    [Fact]
+    public void FontLoadsWhenTheExeIsNotInBinRelease()
+    {
+        FieldInfo exe = typeof(PFC).GetField("assmblypath", Members);
+        object built = exe.GetValue(null);
+        exe.SetValue(null, Path.Combine(Path.GetTempPath(), "WindowsFormsApp1.exe"));
+        try
+        {
+            Assert.NotEmpty(new PFC().pfc.Families);
+        }
+        finally
+        {
+            exe.SetValue(null, built);
+        }
+    }
+
     [Theory]
     [InlineData("Physical_Button_MouseClick", "Physical_Selector", "Frame3")]
     [InlineData("Magical_Button_MouseClick", "Magical_Selector", "Frame4")]
@@ -305,11 +321,11 @@ public class Form1Tests : IDisposable
     public void SaveRewritesTheOpenedFile()
     {
         Open("WAVES", "1", "TIMER", "5", "SPAWNERS", "2", "SPAWNID", "0", "ENEMIES", "0", "SPAWNID", "1", "ENEMIES", "0");
-        Add("M_Bomber", 4, 9);
+        Add("M_Bomber", 4, 9).TimerS.Value = 6;
         Call("saveToolStripMenuItem_Click");
 
         Assert.Equal(new[] { "WAVES", "1", "TIMER", "5", "SPAWNERS", "2", "SPAWNID", "0", "ENEMIES", "1", "NAME", "Bomber",
-            "SECONDS", "4", "MILLISECONDS", "9", "SPAWNID", "1", "ENEMIES", "0" }, File.ReadAllLines(file));
+            "SECONDS", "6", "MILLISECONDS", "9", "SPAWNID", "1", "ENEMIES", "0" }, File.ReadAllLines(file));
     }
 
     [Fact]
