@@ -43,7 +43,7 @@ namespace WindowsFormsApp1
             // 
             EnemyName.AutoSize = true;
             EnemyName.BackColor = Color.Transparent;
-            EnemyName.Font = new Font(PFC.GetForm.pfc.Families[0], 25.8f);
+            EnemyName.Font = new Font(PFC.Instance.pfc.Families[0], 25.8f);
             EnemyName.ForeColor = Color.FromArgb(178, 163, 154);
             EnemyName.Location = new Point(15, 8);
             EnemyName.Name = "EnemyName";
@@ -62,7 +62,7 @@ namespace WindowsFormsApp1
             // TimerS
             // 
             TimerS.BackColor = Color.FromArgb(178, 163, 154);
-            TimerS.Font = new Font(PFC.GetForm.pfc.Families[0], 12f);
+            TimerS.Font = new Font(PFC.Instance.pfc.Families[0], 12f);
             TimerS.Location = new Point(10, 115);
             TimerS.Maximum = new decimal(new int[] { 120, 0, 0, 0 });
 
@@ -73,7 +73,7 @@ namespace WindowsFormsApp1
             // TimerMS
             // 
             TimerMS.BackColor = Color.FromArgb(178, 163, 154);
-            TimerMS.Font = new Font(PFC.GetForm.pfc.Families[0], 12f);
+            TimerMS.Font = new Font(PFC.Instance.pfc.Families[0], 12f);
             TimerMS.ForeColor = SystemColors.WindowText;
             TimerMS.Location = new Point(73, 115);
             TimerMS.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
@@ -85,7 +85,7 @@ namespace WindowsFormsApp1
             // 
             Seconds.AutoSize = true;
             Seconds.BackColor = Color.Transparent;
-            Seconds.Font = new Font(PFC.GetForm.pfc.Families[0], 22.2f);
+            Seconds.Font = new Font(PFC.Instance.pfc.Families[0], 22.2f);
             Seconds.ForeColor = Color.FromArgb(178, 163, 154);
             Seconds.Location = new Point(45, 110);
             Seconds.Name = "Seconds";
@@ -97,7 +97,7 @@ namespace WindowsFormsApp1
             // 
             Milliseconds.AutoSize = true;
             Milliseconds.BackColor = Color.Transparent;
-            Milliseconds.Font = new Font(PFC.GetForm.pfc.Families[0], 22.2f);
+            Milliseconds.Font = new Font(PFC.Instance.pfc.Families[0], 22.2f);
             Milliseconds.ForeColor = Color.FromArgb(178, 163, 154);
             Milliseconds.Location = new Point(109, 110);
             Milliseconds.Name = "Milliseconds";

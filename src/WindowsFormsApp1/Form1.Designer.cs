@@ -120,7 +120,7 @@ namespace WindowsFormsApp1
             // 
             this.Spawns.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.Spawns.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Spawns.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Spawns.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Spawns.FormattingEnabled = true;
             this.Spawns.Location = new System.Drawing.Point(876, 27);
             this.Spawns.Name = "Spawns";
@@ -132,7 +132,7 @@ namespace WindowsFormsApp1
             // 
             this.Waves.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.Waves.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Waves.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Waves.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Waves.FormattingEnabled = true;
             this.Waves.Items.AddRange(new object[] {
             "Wave 1"});
@@ -155,7 +155,7 @@ namespace WindowsFormsApp1
             // Minus_Wave
             // 
             this.Minus_Wave.BackgroundImage = global::WindowsFormsApp1.Properties.Resources.Button28x28;
-            this.Minus_Wave.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Minus_Wave.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Minus_Wave.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.Minus_Wave.Location = new System.Drawing.Point(663, 26);
             this.Minus_Wave.Name = "Minus_Wave";
@@ -213,7 +213,7 @@ namespace WindowsFormsApp1
             // WaveTimer
             // 
             this.WaveTimer.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
-            this.WaveTimer.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.WaveTimer.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.WaveTimer.Location = new System.Drawing.Point(926, 267);
             this.WaveTimer.Maximum = new decimal(new int[] {
             120,
@@ -264,7 +264,7 @@ namespace WindowsFormsApp1
             // 
             this.Minus.AutoSize = true;
             this.Minus.BackColor = System.Drawing.Color.Transparent;
-            this.Minus.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Minus.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Minus.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.Minus.Location = new System.Drawing.Point(651, 120);
             this.Minus.Name = "Minus";
@@ -276,7 +276,7 @@ namespace WindowsFormsApp1
             // 
             this.Plus.AutoSize = true;
             this.Plus.BackColor = System.Drawing.Color.Transparent;
-            this.Plus.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Plus.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Plus.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.Plus.Location = new System.Drawing.Point(630, 71);
             this.Plus.Name = "Plus";
@@ -288,7 +288,7 @@ namespace WindowsFormsApp1
             // 
             this.PlusEnemy.AutoSize = true;
             this.PlusEnemy.BackColor = System.Drawing.Color.Transparent;
-            this.PlusEnemy.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 44.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PlusEnemy.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 44.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PlusEnemy.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.PlusEnemy.Location = new System.Drawing.Point(622, 93);
             this.PlusEnemy.Name = "PlusEnemy";
@@ -300,7 +300,7 @@ namespace WindowsFormsApp1
             // 
             this.MinusEnemy.AutoSize = true;
             this.MinusEnemy.BackColor = System.Drawing.Color.Transparent;
-            this.MinusEnemy.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 44.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MinusEnemy.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 44.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MinusEnemy.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.MinusEnemy.Location = new System.Drawing.Point(596, 47);
             this.MinusEnemy.Name = "MinusEnemy";
@@ -369,7 +369,7 @@ namespace WindowsFormsApp1
             // 
             this.Physical_Button.BackColor = System.Drawing.Color.White;
             this.Physical_Button.BackgroundImage = global::WindowsFormsApp1.Properties.Resources.Button175x70;
-            this.Physical_Button.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Physical_Button.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Physical_Button.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.Physical_Button.Location = new System.Drawing.Point(35, 490);
             this.Physical_Button.Name = "Physical_Button";
@@ -383,7 +383,7 @@ namespace WindowsFormsApp1
             // 
             this.Magical_Button.BackColor = System.Drawing.Color.White;
             this.Magical_Button.BackgroundImage = global::WindowsFormsApp1.Properties.Resources.Button175x70;
-            this.Magical_Button.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Magical_Button.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Magical_Button.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.Magical_Button.Location = new System.Drawing.Point(35, 630);
             this.Magical_Button.Name = "Magical_Button";
@@ -397,7 +397,7 @@ namespace WindowsFormsApp1
             // 
             this.Boss_Button.BackColor = System.Drawing.Color.White;
             this.Boss_Button.BackgroundImage = global::WindowsFormsApp1.Properties.Resources.Button175x70;
-            this.Boss_Button.Font = new System.Drawing.Font(PFC.GetForm.pfc.Families[0], 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Boss_Button.Font = new System.Drawing.Font(PFC.Instance.pfc.Families[0], 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Boss_Button.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(178)))), ((int)(((byte)(163)))), ((int)(((byte)(154)))));
             this.Boss_Button.Location = new System.Drawing.Point(35, 560);
             this.Boss_Button.Name = "Boss_Button";

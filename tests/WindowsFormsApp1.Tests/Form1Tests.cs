@@ -134,7 +134,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void FontLoadsWhenTheExeIsNotInBinRelease()
     {
-        FieldInfo exe = typeof(PFC).GetField("assmblypath", Members);
+        FieldInfo exe = typeof(PFC).GetField("assemblyPath", Members);
         object built = exe.GetValue(null);
         exe.SetValue(null, Path.Combine(Path.GetTempPath(), "WindowsFormsApp1.exe"));
         try
