@@ -22,7 +22,7 @@ namespace WindowsFormsApp1
         /// When true, the next Waves_SelectedIndexChanged skips rebuilding spawns, saving and
         /// filling, then resets it.
         /// </summary>
-        public bool temp = false;
+        public bool skipNextWaveChange = false;
 
         /// <summary>
         /// AddEnemy_Click copies this card's picture, name and timers; nothing is added while it is
@@ -480,7 +480,7 @@ namespace WindowsFormsApp1
         {
             if (Waves.Items.Count >= 1)
             {
-                if (temp == false)
+                if (skipNextWaveChange == false)
                 {
                     Spawns.Items.Clear();
                     // Indexes 0–4 (waves 1–5) get two spawns and later ones get five, matching the
@@ -517,7 +517,7 @@ namespace WindowsFormsApp1
                     Fill_WaveContainer();
 
                 }
-                temp = false;
+                skipNextWaveChange = false;
             }
         }
         public void Spawns_SelectedIndexChanged(object sender, EventArgs e)
@@ -714,19 +714,19 @@ namespace WindowsFormsApp1
 
                     }
                 }
-                // Wave 1 lists its own two spawns here, since temp below skips that rebuild in
-                // Waves_SelectedIndexChanged.
+                // Wave 1 lists its own two spawns here, since skipNextWaveChange below skips that
+                // rebuild in Waves_SelectedIndexChanged.
                 Spawns.Items.Clear();
                 for (int i = 0; i < 2; i++)
                 {
                     Spawns.Items.Add("Spawn " + (i + 1));
                 }
-                // temp makes the next Waves_SelectedIndexChanged skip its save and fill once; with
-                // the negative CurrentWaveID, cards shown before the load are not written into the
-                // freshly loaded waves.
-                temp = true;
+                // skipNextWaveChange makes the next Waves_SelectedIndexChanged skip its save and fill
+                // once; with the negative CurrentWaveID, cards shown before the load are not written
+                // into the freshly loaded waves.
+                skipNextWaveChange = true;
                 Spawns.SelectedIndex = 0;
-                temp = true;
+                skipNextWaveChange = true;
                 Waves.SelectedIndex = 0;
                 // Set after the selection changes so later saves target wave 1, spawn 1 of the
                 // loaded data.
