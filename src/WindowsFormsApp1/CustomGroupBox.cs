@@ -19,7 +19,7 @@ namespace WindowsFormsApp1
         public object Clone()
         {
             // This is a shallow copy, so the clone shares the same child controls.
-            return (CustomGroupBox)this.MemberwiseClone();
+            return this.MemberwiseClone();
         }
         public CustomGroupBox()
         {

@@ -115,9 +115,8 @@ namespace WindowsFormsApp1
 
             // The Spawner count must equal the Spawns item count, because Spawns.SelectedIndex
             // indexes Spawners directly.
-            int tmp = Spawns.Items.Count;
             WavesList[0].Spawners = new List<Spawner>();
-            for (i = 0; i < tmp; i++)
+            for (i = 0; i < Spawns.Items.Count; i++)
             {
                 WavesList[0].Spawners.Add(new Spawner());
             }
@@ -183,7 +182,6 @@ namespace WindowsFormsApp1
             // Only the last wave is removed, whatever is selected, and wave 1 (index 0) is never
             // removed.
             int id = Waves.Items.Count - 1;
-            int spawns = Spawns.Items.Count;
 
             if (id >= 1)
             {
@@ -373,39 +371,39 @@ namespace WindowsFormsApp1
                 // An unknown name leaves the card's picture and name blank.
                 for (int k = 0; k < nb; k++)
                 {
-                    CustomGroupBox tmp = new CustomGroupBox();
-                    tmp.BackColor = Color.LightGray;
-                    tmp.TimerS.Value = Convert.ToInt32(WavesList[Waves.SelectedIndex].Spawners[Spawns.SelectedIndex].Enemies[k].seconds);
-                    tmp.TimerMS.Value = Convert.ToInt32(WavesList[Waves.SelectedIndex].Spawners[Spawns.SelectedIndex].Enemies[k].milliseconds);
+                    CustomGroupBox card = new CustomGroupBox();
+                    card.BackColor = Color.LightGray;
+                    card.TimerS.Value = WavesList[Waves.SelectedIndex].Spawners[Spawns.SelectedIndex].Enemies[k].seconds;
+                    card.TimerMS.Value = WavesList[Waves.SelectedIndex].Spawners[Spawns.SelectedIndex].Enemies[k].milliseconds;
                     switch (WavesList[Waves.SelectedIndex].Spawners[Spawns.SelectedIndex].Enemies[k].name)
                     {
                         case "Tank":
-                            tmp.Picture.BackgroundImage = Properties.Resources.Tank;
-                            tmp.EnemyName.Text = "Tank";
+                            card.Picture.BackgroundImage = Properties.Resources.Tank;
+                            card.EnemyName.Text = "Tank";
                             break;
                         case "Mage":
-                            tmp.Picture.BackgroundImage = Properties.Resources.Mage;
-                            tmp.EnemyName.Text = "Mage";
+                            card.Picture.BackgroundImage = Properties.Resources.Mage;
+                            card.EnemyName.Text = "Mage";
                             break;
                         case "Bomber":
-                            tmp.Picture.BackgroundImage = Properties.Resources.Bomber;
-                            tmp.EnemyName.Text = "Bomber";
+                            card.Picture.BackgroundImage = Properties.Resources.Bomber;
+                            card.EnemyName.Text = "Bomber";
                             break;
                         case "Soldier":
-                            tmp.Picture.BackgroundImage = Properties.Resources.Soldier;
-                            tmp.EnemyName.Text = "Soldier";
+                            card.Picture.BackgroundImage = Properties.Resources.Soldier;
+                            card.EnemyName.Text = "Soldier";
                             break;
                         case "Crawler":
-                            tmp.Picture.BackgroundImage = Properties.Resources.Crawler;
-                            tmp.EnemyName.Text = "Crawler";
+                            card.Picture.BackgroundImage = Properties.Resources.Crawler;
+                            card.EnemyName.Text = "Crawler";
                             break;
                         case "Kamikaze":
-                            tmp.Picture.BackgroundImage = Properties.Resources.Kamikaze;
-                            tmp.EnemyName.Text = "Kamikaze";
+                            card.Picture.BackgroundImage = Properties.Resources.Kamikaze;
+                            card.EnemyName.Text = "Kamikaze";
                             break;
                         case "Judge":
-                            tmp.Picture.BackgroundImage = Properties.Resources.Judge;
-                            tmp.EnemyName.Text = "Judge";
+                            card.Picture.BackgroundImage = Properties.Resources.Judge;
+                            card.EnemyName.Text = "Judge";
                             break;
                         default:
                             break;
@@ -413,8 +411,8 @@ namespace WindowsFormsApp1
 
                     // Slots are 155 px apart; starting from an empty container, the third card
                     // sits at x = 310.
-                    tmp.Location = new Point(WaveContainer.Controls.Count * 155, 0);
-                    WaveContainer.Controls.Add(tmp);
+                    card.Location = new Point(WaveContainer.Controls.Count * 155, 0);
+                    WaveContainer.Controls.Add(card);
 
                 }
             }
@@ -574,24 +572,24 @@ namespace WindowsFormsApp1
                 {
                     WaveContainer.BackgroundImage = Properties.Resources.WaveContainerBackBack;
                 }
-                CustomGroupBox tmp = new CustomGroupBox();
-                tmp.BackColor = Color.LightGray;
-                tmp.Picture.BackgroundImage = control.Picture.BackgroundImage;
-                tmp.EnemyName.Text = control.EnemyName.Text;
-                tmp.TimerS.Value = control.TimerS.Value;
-                tmp.TimerMS.Value = control.TimerMS.Value;
+                CustomGroupBox card = new CustomGroupBox();
+                card.BackColor = Color.LightGray;
+                card.Picture.BackgroundImage = control.Picture.BackgroundImage;
+                card.EnemyName.Text = control.EnemyName.Text;
+                card.TimerS.Value = control.TimerS.Value;
+                card.TimerMS.Value = control.TimerMS.Value;
                 Enemy newEnemy = new Enemy();
-                newEnemy.name = tmp.EnemyName.Text;
-                newEnemy.seconds = (int)tmp.TimerS.Value;
-                newEnemy.milliseconds = (int)tmp.TimerMS.Value;
+                newEnemy.name = card.EnemyName.Text;
+                newEnemy.seconds = (int)card.TimerS.Value;
+                newEnemy.milliseconds = (int)card.TimerMS.Value;
 
                 int xPosition = WaveContainer.AutoScrollPosition.X;
                 // Scrolling is off while the card is placed, so its x is not shifted by the
                 // current scroll offset.
                 WaveContainer.AutoScroll = false;
                 WavesList[Waves.SelectedIndex].Spawners[Spawns.SelectedIndex].Enemies.Add(newEnemy);
-                tmp.Location = new Point(WaveContainer.Controls.Count * 155, 5);
-                WaveContainer.Controls.Add(tmp);
+                card.Location = new Point(WaveContainer.Controls.Count * 155, 5);
+                WaveContainer.Controls.Add(card);
                 WaveContainer.AutoScroll = true;
                 // AutoScrollPosition reads back negative but is set with positive values, so this
                 // scrolls one 155 px slot past the old position. For example, it reads -310 and is
@@ -671,10 +669,10 @@ namespace WindowsFormsApp1
                     {
                         WavesList.Add(new Wave());
 
-                        string readingWaveIndex = sr.ReadLine();
+                        string readingTimerBeginning = sr.ReadLine();
 
-                        string readingTimerIndex = sr.ReadLine();
-                        TimerList.Add(int.Parse(readingTimerIndex));
+                        string readingTimer = sr.ReadLine();
+                        TimerList.Add(int.Parse(readingTimer));
 
                         string readingSpawnersBeginning = sr.ReadLine();
                         string readingSpawnCount = sr.ReadLine();
