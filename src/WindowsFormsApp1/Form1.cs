@@ -223,7 +223,7 @@ namespace WindowsFormsApp1
         private void Plus_Wave_MouseClick(object sender, MouseEventArgs e)
         {
 
-            int count = Waves.Items.Count + 1; //waveId
+            int count = Waves.Items.Count + 1; //wave number
             int spawncount = 0;
             // Waves 1–5 get two spawners and wave 6 on gets five; count 5 takes the first branch.
             // This matches Waves_SelectedIndexChanged, which lists five spawns from index 5.
@@ -350,9 +350,9 @@ namespace WindowsFormsApp1
                 // Clamped to WaveTimer.Maximum (120), because assigning a larger Value to a
                 // NumericUpDown throws ArgumentOutOfRangeException. A loaded timer of 150 is
                 // stored back as 120.
-                if (TimerList[Waves.SelectedIndex] > 120)
+                if (TimerList[Waves.SelectedIndex] > WaveTimer.Maximum)
                 {
-                    TimerList[Waves.SelectedIndex] = 120;
+                    TimerList[Waves.SelectedIndex] = (int)WaveTimer.Maximum;
                 }
 
                 // Setting Value fires WaveTimer_ValueChanged, which writes to
